@@ -142,10 +142,11 @@ namespace DevExpress.XtraRichEdit.UI {
 	}
 	#endregion
 	#region ChangeSectionPaperKindListItem
-	public class ChangeSectionPaperKindListItem : BarListItem {
+	public class ChangeSectionPaperKindListItem : BarListItem, IRichEditControlBarItem {
 		public ChangeSectionPaperKindListItem()
 			: base() {
 		}
+		public RichEditControl RichEditControl { get; set; }
 		protected override void CreateItems() {
 			base.CreateItems();
 			IList<PaperKind> paperKindList = ChangeSectionPaperKindCommand.DefaultPaperKindList;
@@ -153,6 +154,8 @@ namespace DevExpress.XtraRichEdit.UI {
 			for (int i = 0; i < count; i++) {
 				SetSectionPagePaperKindItem item = new SetSectionPagePaperKindItem(Manager);
 				item.PaperKind = paperKindList[i];
+				item.RichEditControl = RichEditControl;
+				Items.Add(item);
 			}
 		}
 	}
