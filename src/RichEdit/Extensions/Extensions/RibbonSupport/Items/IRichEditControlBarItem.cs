@@ -1,0 +1,7 @@
+namespace DevExpress.XtraRichEdit.UI {
+	#region IRichEditControlBarItem
+	public interface IRichEditControlBarItem {
+		RichEditControl RichEditControl { get; set; }
+	}
+	#endregion
+}
