@@ -68,11 +68,9 @@ namespace DevExpress.XtraBars {
 	public class Bar {
 		readonly List<BarItem> items = new List<BarItem>();
 		public Bar(BarManager manager, string name) {
-			Manager = manager;
 			BarName = name;
 			Text = name;
 		}
-		public BarManager Manager { get; private set; }
 		public string BarName { get; set; }
 		public string Text { get; set; }
 		public List<BarItem> Items { get { return items; } }
