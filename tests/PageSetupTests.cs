@@ -22,11 +22,12 @@ namespace DevExpress.XtraRichEdit.Tests {
 			creator.PopulateItems(bar.Items);
 			Bars.Bind(bar.Items, control);
 			Bars.Click(bar.Items, "SetLandscapePageOrientation");
+			Bars.Click(bar.Items, "SetPortraitPageOrientation");
 			Bars.Click(bar.Items, "SetSectionColumnsPlaceholder", "SetSectionTwoColumns");
 			Bars.Click(bar.Items, "ChangeSectionPaperKindPlaceholder", "A4");
 			Bars.Click(bar.Items, "InsertBreak", "InsertSectionBreakNextPage");
 			Bars.Click(bar.Items, "ChangeSectionLineNumbering", "ShowLineNumberingForm");
-			Assert.Equal(new[] { "SetLandscapePageOrientation", "SetSectionTwoColumns", "ChangeSectionPaperKind A4", "InsertSectionBreakNextPage", "ShowLineNumberingForm" }, Bars.Record(control));
+			Assert.Equal(new[] { "SetLandscapePageOrientation", "SetPortraitPageOrientation", "SetSectionTwoColumns", "ChangeSectionPaperKind A4", "InsertSectionBreakNextPage", "ShowLineNumberingForm" }, Bars.Record(control));
 		}
 
 		[Fact]

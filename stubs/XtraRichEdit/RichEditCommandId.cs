@@ -34,6 +34,7 @@ namespace DevExpress.XtraRichEdit.Commands {
 		SetFloatingObjectTightTextWrapType,
 		SetFloatingObjectTopAndBottomTextWrapType,
 		SetLandscapePageOrientation,
+		SetPortraitPageOrientation,
 		SetSectionColumnsPlaceholder,
 		SetSectionLineNumberingContinuous,
 		SetSectionLineNumberingNone,

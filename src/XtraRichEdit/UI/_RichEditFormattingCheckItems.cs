@@ -25,6 +25,25 @@ namespace DevExpress.XtraRichEdit.UI {
 		protected internal override RichEditCommandId CommandId { get { return RichEditCommandId.SetLandscapePageOrientation; } }
 	}
 	#endregion
+	#region SetPortraitPageOrientationItem
+	public class SetPortraitPageOrientationItem : RichEditFormattingCheckItemBase {
+		#region Contructors
+		public SetPortraitPageOrientationItem()
+			: base() {
+		}
+		public SetPortraitPageOrientationItem(BarManager manager)
+			: base(manager) {
+		}
+		public SetPortraitPageOrientationItem(String caption)
+			: base(caption) {
+		}
+		public SetPortraitPageOrientationItem(BarManager manager, String caption)
+			: base(manager, caption) {
+		}
+		#endregion
+		protected internal override RichEditCommandId CommandId { get { return RichEditCommandId.SetPortraitPageOrientation; } }
+	}
+	#endregion
 	
 	#region ChangeSectionColumnsItem
 	public class ChangeSectionColumnsItem : RichEditFormattingSubItemBase {

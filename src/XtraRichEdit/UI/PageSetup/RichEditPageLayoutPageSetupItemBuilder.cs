@@ -5,6 +5,7 @@ namespace DevExpress.XtraRichEdit.UI {
 	#region RichEditPageLayoutPageSetupItemBuilder
 	public class RichEditPageLayoutPageSetupItemBuilder : CommandBasedBarItemBuilder {
 		public override void PopulateItems(List<BarItem> items) {
+			items.Add(new SetPortraitPageOrientationItem());
 			items.Add(new SetLandscapePageOrientationItem());
 
 			ChangeSectionColumnsItem columnsItem = new ChangeSectionColumnsItem();
